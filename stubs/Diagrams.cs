@@ -1,4 +1,4 @@
-// Stand-in for the Telerik UI for WPF diagram types that src/ uses: shape galleries and an empty graph source.
+// Stand-in for the Telerik UI for WPF types that src/ uses: shape galleries and an empty graph source.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -31,15 +31,12 @@ namespace Telerik.Windows.Controls.Diagrams.Extensions
         public Collection<GalleryItem> Items { get; } = new Collection<GalleryItem>();
     }
 
-    /// <summary>
-    /// The built-in shapes of every type.
-    /// </summary>
     public class GalleryItemsCollection : ObservableCollection<GalleryItem>
     {
         public GalleryItemsCollection()
         {
             this.AddShapes("Arrow", "Right Arrow", "Left Arrow");
-            this.AddShapes("Basic", "Rectangle", "Ellipse", "Triangle");
+            this.AddShapes("Basic", "Rectangle", "Ellipse");
             this.AddShapes("Container", "Container");
             this.AddShapes("Flowchart", "Process", "Decision");
         }
